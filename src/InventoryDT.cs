@@ -1,0 +1,19 @@
+using IdeaBlade.Persistence;
+using IdeaBlade.Util;
+
+namespace Model
+{
+	public class InventoryDT : InventoryDataTable
+	{
+		/// <summary>
+		/// Builds the table mapping from a fresh, empty table instance.
+		/// </summary>
+		public static TableMappingInfo GetMapping()
+		{
+			var dt = new InventoryDT();
+			var TableMap = dt.CreateTableMappingInfo();
+
+			return TableMap;
+		}
+	}
+}

@@ -619,4 +619,218 @@ namespace Model {
 			ServiceIdColumn.Caption = "ServiceId";
 		}
 	}
+
+  [Serializable]
+  public abstract class TransferHeaderDataRow : Entity, IRdbEntity
+  {
+    protected TransferHeaderDataRow(DataRowBuilder pRowBuilder) : base(pRowBuilder) { }
+
+    [BindingBrowsable(false)]
+    public TransferHeaderDataTable TypedTable { get { return (TransferHeaderDataTable)Table; } }
+    public static Type GetTableType() { return typeof(TransferHeaderDataTable); }
+
+    [DBDataType(typeof(long))]
+    public long TransferId {
+      get { long v; if (GetInterceptor<long>("TransferId", GetTransferIdImpl, out v)) return v; return GetTransferIdImpl(); }
+    }
+    private long GetTransferIdImpl() { return (long)GetColumnValue(TypedTable.TransferIdColumn, typeof(long), false); }
+
+    [DBDataType(typeof(string))]
+    public string TransferNum {
+      get { string v; if (GetInterceptor<string>("TransferNum", GetTransferNumImpl, out v)) return v; return GetTransferNumImpl(); }
+      set { if (!SetInterceptor<string>("TransferNum", value, SetTransferNumImpl)) SetTransferNumImpl(value); }
+    }
+    private string GetTransferNumImpl() { return (string)GetColumnValue(TypedTable.TransferNumColumn, typeof(string), true); }
+    private void SetTransferNumImpl(string value) { SetColumnValue(TypedTable.TransferNumColumn, value); }
+
+    [DBDataType(typeof(long))]
+    public long? CompanyCode {
+      get { long? v; if (GetInterceptor<long?>("CompanyCode", GetCompanyCodeImpl, out v)) return v; return GetCompanyCodeImpl(); }
+      set { if (!SetInterceptor<long?>("CompanyCode", value, SetCompanyCodeImpl)) SetCompanyCodeImpl(value); }
+    }
+    private long? GetCompanyCodeImpl() { return (long?)GetColumnValue(TypedTable.CompanyCodeColumn, typeof(long), true); }
+    private void SetCompanyCodeImpl(long? value) { SetColumnValue(TypedTable.CompanyCodeColumn, value); }
+
+    [DBDataType(typeof(long))]
+    public long? InvGroupIdSource {
+      get { long? v; if (GetInterceptor<long?>("InvGroupIdSource", GetInvGroupIdSourceImpl, out v)) return v; return GetInvGroupIdSourceImpl(); }
+      set { if (!SetInterceptor<long?>("InvGroupIdSource", value, SetInvGroupIdSourceImpl)) SetInvGroupIdSourceImpl(value); }
+    }
+    private long? GetInvGroupIdSourceImpl() { return (long?)GetColumnValue(TypedTable.InvGroupIdSourceColumn, typeof(long), true); }
+    private void SetInvGroupIdSourceImpl(long? value) { SetColumnValue(TypedTable.InvGroupIdSourceColumn, value); }
+
+    [DBDataType(typeof(long))]
+    public long? InvGroupIdDest {
+      get { long? v; if (GetInterceptor<long?>("InvGroupIdDest", GetInvGroupIdDestImpl, out v)) return v; return GetInvGroupIdDestImpl(); }
+      set { if (!SetInterceptor<long?>("InvGroupIdDest", value, SetInvGroupIdDestImpl)) SetInvGroupIdDestImpl(value); }
+    }
+    private long? GetInvGroupIdDestImpl() { return (long?)GetColumnValue(TypedTable.InvGroupIdDestColumn, typeof(long), true); }
+    private void SetInvGroupIdDestImpl(long? value) { SetColumnValue(TypedTable.InvGroupIdDestColumn, value); }
+
+    [DBDataType(typeof(DateTime))]
+    public DateTime? TransferDateTime {
+      get { DateTime? v; if (GetInterceptor<DateTime?>("TransferDateTime", GetTransferDateTimeImpl, out v)) return v; return GetTransferDateTimeImpl(); }
+      set { if (!SetInterceptor<DateTime?>("TransferDateTime", value, SetTransferDateTimeImpl)) SetTransferDateTimeImpl(value); }
+    }
+    private DateTime? GetTransferDateTimeImpl() { return (DateTime?)GetColumnValue(TypedTable.TransferDateTimeColumn, typeof(DateTime), true); }
+    private void SetTransferDateTimeImpl(DateTime? value) { SetColumnValue(TypedTable.TransferDateTimeColumn, value); }
+
+    [DBDataType(typeof(long))]
+    public long? EmployeeId {
+      get { long? v; if (GetInterceptor<long?>("EmployeeId", GetEmployeeIdImpl, out v)) return v; return GetEmployeeIdImpl(); }
+      set { if (!SetInterceptor<long?>("EmployeeId", value, SetEmployeeIdImpl)) SetEmployeeIdImpl(value); }
+    }
+    private long? GetEmployeeIdImpl() { return (long?)GetColumnValue(TypedTable.EmployeeIdColumn, typeof(long), true); }
+    private void SetEmployeeIdImpl(long? value) { SetColumnValue(TypedTable.EmployeeIdColumn, value); }
+
+    [DBDataType(typeof(long))]
+    public long? CreatedBy {
+      get { long? v; if (GetInterceptor<long?>("CreatedBy", GetCreatedByImpl, out v)) return v; return GetCreatedByImpl(); }
+      set { if (!SetInterceptor<long?>("CreatedBy", value, SetCreatedByImpl)) SetCreatedByImpl(value); }
+    }
+    private long? GetCreatedByImpl() { return (long?)GetColumnValue(TypedTable.CreatedByColumn, typeof(long), true); }
+    private void SetCreatedByImpl(long? value) { SetColumnValue(TypedTable.CreatedByColumn, value); }
+
+    [DBDataType(typeof(bool))]
+    public bool? IsReceived {
+      get { bool? v; if (GetInterceptor<bool?>("IsReceived", GetIsReceivedImpl, out v)) return v; return GetIsReceivedImpl(); }
+      set { if (!SetInterceptor<bool?>("IsReceived", value, SetIsReceivedImpl)) SetIsReceivedImpl(value); }
+    }
+    private bool? GetIsReceivedImpl() { return (bool?)GetColumnValue(TypedTable.IsReceivedColumn, typeof(bool), true); }
+    private void SetIsReceivedImpl(bool? value) { SetColumnValue(TypedTable.IsReceivedColumn, value); }
+
+    [DBDataType(typeof(string))]
+    public string Comment {
+      get { string v; if (GetInterceptor<string>("Comment", GetCommentImpl, out v)) return v; return GetCommentImpl(); }
+      set { if (!SetInterceptor<string>("Comment", value, SetCommentImpl)) SetCommentImpl(value); }
+    }
+    private string GetCommentImpl() { return (string)GetColumnValue(TypedTable.CommentColumn, typeof(string), true); }
+    private void SetCommentImpl(string value) { SetColumnValue(TypedTable.CommentColumn, value); }
+
+    [DBDataType(typeof(bool))]
+    public bool? IsCanceled {
+      get { bool? v; if (GetInterceptor<bool?>("IsCanceled", GetIsCanceledImpl, out v)) return v; return GetIsCanceledImpl(); }
+      set { if (!SetInterceptor<bool?>("IsCanceled", value, SetIsCanceledImpl)) SetIsCanceledImpl(value); }
+    }
+    private bool? GetIsCanceledImpl() { return (bool?)GetColumnValue(TypedTable.IsCanceledColumn, typeof(bool), true); }
+    private void SetIsCanceledImpl(bool? value) { SetColumnValue(TypedTable.IsCanceledColumn, value); }
+
+    [DBDataType(typeof(long))]
+    public long? SOId {
+      get { long? v; if (GetInterceptor<long?>("SOId", GetSOIdImpl, out v)) return v; return GetSOIdImpl(); }
+      set { if (!SetInterceptor<long?>("SOId", value, SetSOIdImpl)) SetSOIdImpl(value); }
+    }
+    private long? GetSOIdImpl() { return (long?)GetColumnValue(TypedTable.SOIdColumn, typeof(long), true); }
+    private void SetSOIdImpl(long? value) { SetColumnValue(TypedTable.SOIdColumn, value); }
+
+    [DBDataType(typeof(bool))]
+    public bool? IsShipped {
+      get { bool? v; if (GetInterceptor<bool?>("IsShipped", GetIsShippedImpl, out v)) return v; return GetIsShippedImpl(); }
+      set { if (!SetInterceptor<bool?>("IsShipped", value, SetIsShippedImpl)) SetIsShippedImpl(value); }
+    }
+    private bool? GetIsShippedImpl() { return (bool?)GetColumnValue(TypedTable.IsShippedColumn, typeof(bool), true); }
+    private void SetIsShippedImpl(bool? value) { SetColumnValue(TypedTable.IsShippedColumn, value); }
+
+    [DBDataType(typeof(bool))]
+    public bool? IsPOHold {
+      get { bool? v; if (GetInterceptor<bool?>("IsPOHold", GetIsPOHoldImpl, out v)) return v; return GetIsPOHoldImpl(); }
+      set { if (!SetInterceptor<bool?>("IsPOHold", value, SetIsPOHoldImpl)) SetIsPOHoldImpl(value); }
+    }
+    private bool? GetIsPOHoldImpl() { return (bool?)GetColumnValue(TypedTable.IsPOHoldColumn, typeof(bool), true); }
+    private void SetIsPOHoldImpl(bool? value) { SetColumnValue(TypedTable.IsPOHoldColumn, value); }
+
+    [DBDataType(typeof(DateTime))]
+    public DateTime? ShipTimeStamp {
+      get { DateTime? v; if (GetInterceptor<DateTime?>("ShipTimeStamp", GetShipTimeStampImpl, out v)) return v; return GetShipTimeStampImpl(); }
+      set { if (!SetInterceptor<DateTime?>("ShipTimeStamp", value, SetShipTimeStampImpl)) SetShipTimeStampImpl(value); }
+    }
+    private DateTime? GetShipTimeStampImpl() { return (DateTime?)GetColumnValue(TypedTable.ShipTimeStampColumn, typeof(DateTime), true); }
+    private void SetShipTimeStampImpl(DateTime? value) { SetColumnValue(TypedTable.ShipTimeStampColumn, value); }
+
+    [DBDataType(typeof(long))]
+    public long? ShipUser {
+      get { long? v; if (GetInterceptor<long?>("ShipUser", GetShipUserImpl, out v)) return v; return GetShipUserImpl(); }
+      set { if (!SetInterceptor<long?>("ShipUser", value, SetShipUserImpl)) SetShipUserImpl(value); }
+    }
+    private long? GetShipUserImpl() { return (long?)GetColumnValue(TypedTable.ShipUserColumn, typeof(long), true); }
+    private void SetShipUserImpl(long? value) { SetColumnValue(TypedTable.ShipUserColumn, value); }
+
+    [DBDataType(typeof(DateTime))]
+    public DateTime? ReceiveTimeStamp {
+      get { DateTime? v; if (GetInterceptor<DateTime?>("ReceiveTimeStamp", GetReceiveTimeStampImpl, out v)) return v; return GetReceiveTimeStampImpl(); }
+      set { if (!SetInterceptor<DateTime?>("ReceiveTimeStamp", value, SetReceiveTimeStampImpl)) SetReceiveTimeStampImpl(value); }
+    }
+    private DateTime? GetReceiveTimeStampImpl() { return (DateTime?)GetColumnValue(TypedTable.ReceiveTimeStampColumn, typeof(DateTime), true); }
+    private void SetReceiveTimeStampImpl(DateTime? value) { SetColumnValue(TypedTable.ReceiveTimeStampColumn, value); }
+
+    [DBDataType(typeof(long))]
+    public long? ReceiveUser {
+      get { long? v; if (GetInterceptor<long?>("ReceiveUser", GetReceiveUserImpl, out v)) return v; return GetReceiveUserImpl(); }
+      set { if (!SetInterceptor<long?>("ReceiveUser", value, SetReceiveUserImpl)) SetReceiveUserImpl(value); }
+    }
+    private long? GetReceiveUserImpl() { return (long?)GetColumnValue(TypedTable.ReceiveUserColumn, typeof(long), true); }
+    private void SetReceiveUserImpl(long? value) { SetColumnValue(TypedTable.ReceiveUserColumn, value); }
+
+    [DBDataType(typeof(long))]
+    public long? WebOrderId {
+      get { long? v; if (GetInterceptor<long?>("WebOrderId", GetWebOrderIdImpl, out v)) return v; return GetWebOrderIdImpl(); }
+      set { if (!SetInterceptor<long?>("WebOrderId", value, SetWebOrderIdImpl)) SetWebOrderIdImpl(value); }
+    }
+    private long? GetWebOrderIdImpl() { return (long?)GetColumnValue(TypedTable.WebOrderIdColumn, typeof(long), true); }
+    private void SetWebOrderIdImpl(long? value) { SetColumnValue(TypedTable.WebOrderIdColumn, value); }
+
+    [DBDataType(typeof(long))]
+    public long? PoHeaderId {
+      get { long? v; if (GetInterceptor<long?>("PoHeaderId", GetPoHeaderIdImpl, out v)) return v; return GetPoHeaderIdImpl(); }
+      set { if (!SetInterceptor<long?>("PoHeaderId", value, SetPoHeaderIdImpl)) SetPoHeaderIdImpl(value); }
+    }
+    private long? GetPoHeaderIdImpl() { return (long?)GetColumnValue(TypedTable.PoHeaderIdColumn, typeof(long), true); }
+    private void SetPoHeaderIdImpl(long? value) { SetColumnValue(TypedTable.PoHeaderIdColumn, value); }
+
+    [DBDataType(typeof(bool))]
+    public bool? IsDefectiveShipment {
+      get { bool? v; if (GetInterceptor<bool?>("IsDefectiveShipment", GetIsDefectiveShipmentImpl, out v)) return v; return GetIsDefectiveShipmentImpl(); }
+      set { if (!SetInterceptor<bool?>("IsDefectiveShipment", value, SetIsDefectiveShipmentImpl)) SetIsDefectiveShipmentImpl(value); }
+    }
+    private bool? GetIsDefectiveShipmentImpl() { return (bool?)GetColumnValue(TypedTable.IsDefectiveShipmentColumn, typeof(bool), true); }
+    private void SetIsDefectiveShipmentImpl(bool? value) { SetColumnValue(TypedTable.IsDefectiveShipmentColumn, value); }
+
+    [DBDataType(typeof(decimal))]
+    public decimal? Freight {
+      get { decimal? v; if (GetInterceptor<decimal?>("Freight", GetFreightImpl, out v)) return v; return GetFreightImpl(); }
+      set { if (!SetInterceptor<decimal?>("Freight", value, SetFreightImpl)) SetFreightImpl(value); }
+    }
+    private decimal? GetFreightImpl() { return (decimal?)GetColumnValue(TypedTable.FreightColumn, typeof(decimal), true); }
+    private void SetFreightImpl(decimal? value) { SetColumnValue(TypedTable.FreightColumn, value); }
+
+    [DBDataType(typeof(decimal))]
+    public decimal? TotalCost {
+      get { decimal? v; if (GetInterceptor<decimal?>("TotalCost", GetTotalCostImpl, out v)) return v; return GetTotalCostImpl(); }
+      set { if (!SetInterceptor<decimal?>("TotalCost", value, SetTotalCostImpl)) SetTotalCostImpl(value); }
+    }
+    private decimal? GetTotalCostImpl() { return (decimal?)GetColumnValue(TypedTable.TotalCostColumn, typeof(decimal), true); }
+    private void SetTotalCostImpl(decimal? value) { SetColumnValue(TypedTable.TotalCostColumn, value); }
+
+    [DBDataType(typeof(string))]
+    public string Notes {
+      get { string v; if (GetInterceptor<string>("Notes", GetNotesImpl, out v)) return v; return GetNotesImpl(); }
+      set { if (!SetInterceptor<string>("Notes", value, SetNotesImpl)) SetNotesImpl(value); }
+    }
+    private string GetNotesImpl() { return (string)GetColumnValue(TypedTable.NotesColumn, typeof(string), true); }
+    private void SetNotesImpl(string value) { SetColumnValue(TypedTable.NotesColumn, value); }
+
+    [RelationProperty("InvGroup_TransferHeader", QueryDirection.ToParent)]
+    public InvGroup InvGroup {
+      get { InvGroup v; if (GetInterceptor<InvGroup>("InvGroup", GetInvGroupImpl, out v)) return v; return GetInvGroupImpl(); }
+    }
+    private InvGroup GetInvGroupImpl() { return GetParent<InvGroup>(EntityRelations.InvGroup_TransferHeader, PersistenceManager.DefaultQueryStrategy); }
+
+    [RelationProperty("InvGroup_TransferHeader_1", QueryDirection.ToParent)]
+    public InvGroup InvGroup_1 {
+      get { InvGroup v; if (GetInterceptor<InvGroup>("InvGroup_1", GetInvGroup_1Impl, out v)) return v; return GetInvGroup_1Impl(); }
+    }
+    private InvGroup GetInvGroup_1Impl() { return GetParent<InvGroup>(EntityRelations.InvGroup_TransferHeader_1, PersistenceManager.DefaultQueryStrategy); }
+
+    public static readonly EntityColumn TransferIdEntityColumn = new EntityColumn(typeof(TransferHeader), "TransferId", typeof(long), false, true, false, DataSourceAccessType.ReadWrite);
+  }
 }

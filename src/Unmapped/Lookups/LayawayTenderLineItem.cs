@@ -1,0 +1,6 @@
+namespace Model.Unmapped.Lookups
+{
+    public class LayawayTenderLineItem
+    {
+    }
+}

@@ -3,4 +3,4 @@
 set -e
 cd "$(dirname "$0")/.."
 source ./db.sh model_test model_local
-dotnet test tests/Model.Tests
+dotnet test tests/Model.Tests "$@"

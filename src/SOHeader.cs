@@ -193,9 +193,9 @@ namespace Model {
 
     public Decimal TotalDiscounts {
       get { decimal total = 0;
-          // Only lines priced below the original price count; a line with original price 10,
-          // quantity 3 and extended price 24 adds 6.
-          var detailWithDiscounts = from x in SODetails where x.OrigPrice > x.ExtPrice select x;
+          // Only lines whose unit price is below the original price count; a line with original
+          // price 10, price 8, quantity 3 and extended price 24 adds 6.
+          var detailWithDiscounts = from x in SODetails where x.OrigPrice > x.Price select x;
           foreach (var soItem in detailWithDiscounts)
               total += ((soItem.OrigPrice ?? 0) * (soItem.Quantity ?? 0)) - (soItem.ExtPrice ?? 0);
           return total;}

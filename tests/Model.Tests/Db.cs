@@ -13,6 +13,15 @@ namespace Model.Tests
       return pm.GetEntity<T>(query, QueryStrategy.Normal);
     }
 
+    /// <summary>A related entity that has no Create method, made as the Create methods make theirs.</summary>
+    public static T New<T>(PersistenceManager pm, EntityColumn key) where T : Entity
+    {
+      var entity = (T)pm.CreateEntity(typeof(T));
+      pm.GenerateId(entity, key);
+      entity.AddToManager();
+      return entity;
+    }
+
     public static T Reload<T>(EntityColumn column, object value) where T : Entity
     {
       return Get<T>(new PersistenceManager(), column, value);

@@ -266,11 +266,12 @@ namespace Model {
 
 				try {
 					string tableName = "SELECT COUNT(*) FROM ";
-					string strCheckTable = "";
+					string strCheckTable = tableName + (string)pArgs[0];
 					cmd = new System.Data.OleDb.OleDbCommand(strCheckTable, conn);
 					cmd.Connection.Open();
-					cmd.ExecuteNonQuery();
+					string count = cmd.ExecuteScalar().ToString();
 					cmd.Dispose();
+					return count;
 				} catch (Exception ex1) {
 					string err = "DB Table Count Error: " + ex1.Message;
 					cmd.Connection.Close();

@@ -7,6 +7,9 @@ CREATE FUNCTION getdate() RETURNS timestamp AS 'SELECT localtimestamp' LANGUAGE 
 CREATE TABLE NextId (Name varchar(64) PRIMARY KEY, NextId bigint NOT NULL);
 INSERT INTO NextId (Name, NextId) VALUES ('GLOBAL', 1);
 
+-- Layaway interest rates (CompanyInterestRate's SQL names it unquoted).
+CREATE TABLE CompanyInterestRates (Guid uuid PRIMARY KEY DEFAULT gen_random_uuid(), CompanyCode bigint NOT NULL, LayawayInterestRate numeric(18, 6) NOT NULL);
+
 CREATE TABLE dbo."Addresses" (
   "AddressId" bigint PRIMARY KEY,
   "Address1" text,

@@ -3,8 +3,9 @@ CREATE SCHEMA IF NOT EXISTS dbo;
 
 CREATE FUNCTION getdate() RETURNS timestamp AS 'SELECT localtimestamp' LANGUAGE sql;
 
--- The id generator's table (its SQL names it unquoted).
-CREATE TABLE NextId (Name varchar(64) PRIMARY KEY, NextId bigint NOT NULL);
+-- The id generator's table (its SQL names it unquoted); pool names compare case-insensitively, as on SQL Server.
+CREATE COLLATION case_insensitive (provider = icu, locale = 'und-u-ks-level2', deterministic = false);
+CREATE TABLE NextId (Name varchar(64) COLLATE case_insensitive PRIMARY KEY, NextId bigint NOT NULL);
 INSERT INTO NextId (Name, NextId) VALUES ('GLOBAL', 1);
 
 -- Layaway interest rates (CompanyInterestRate's SQL names it unquoted).

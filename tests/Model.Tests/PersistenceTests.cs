@@ -16,7 +16,7 @@ namespace Model.Tests
       using (var conn = new NpgsqlConnection(Environment.GetEnvironmentVariable("MODEL_DB")))
       {
         conn.Open();
-        new NpgsqlCommand("INSERT INTO NextId (Name, NextId) VALUES ('DEPARTMENTS', 500000)", conn).ExecuteNonQuery();
+        new NpgsqlCommand("INSERT INTO NextId (Name, NextId) VALUES ('Departments', 500000)", conn).ExecuteNonQuery();
       }
       var pm = new PersistenceManager();
       var header = SOHeader.Create(pm, 3001L, null, null, "L1");

@@ -18,6 +18,7 @@ namespace Model
     public static readonly EntityRelation Categories_Inventory = new EntityRelation("Categories_Inventory", typeof(Categories), "CategoryCode", typeof(Inventory), "CategoryCode");
     public static readonly EntityRelation Departments_Inventory = new EntityRelation("Departments_Inventory", typeof(Departments), "DepartmentCode", typeof(Inventory), "DepartmentCode");
     public static readonly EntityRelation Inventory_Inventory = new EntityRelation("Inventory_Inventory", typeof(Inventory), "ItemNum", typeof(Inventory), "StyleParentItemNum");
+    public static readonly EntityRelation InvGroup_CompanyLocation = new EntityRelation("InvGroup_CompanyLocation", typeof(InvGroup), "InvGroupId", typeof(CompanyLocation), "InvGroupId");
     public static readonly EntityRelation CompanyLocation_ReceiptHeader = new EntityRelation("CompanyLocation_ReceiptHeader", typeof(CompanyLocation), "LocationId", typeof(ReceiptHeader), "LocationId");
     public static readonly EntityRelation Customer_ReceiptHeader = new EntityRelation("Customer_ReceiptHeader", typeof(Customer), "CustomerCode", typeof(ReceiptHeader), "CustomerCode");
     public static readonly EntityRelation Employee_ReceiptHeader = new EntityRelation("Employee_ReceiptHeader", typeof(Employee), "EmployeeId", typeof(ReceiptHeader), "CreatedBy");
@@ -38,7 +39,9 @@ namespace Model
     public static readonly EntityRelation SaleCouponHeader_SOHeader = new EntityRelation("SaleCouponHeader_SOHeader", typeof(SaleCouponHeader), "Id", typeof(SOHeader), "SaleCouponId");
     public static readonly EntityRelation SOHeader_POHeader = new EntityRelation("SOHeader_POHeader", typeof(SOHeader), "Id", typeof(POHeader), "SOId");
     public static readonly EntityRelation SOHeader_SOPayment = new EntityRelation("SOHeader_SOPayment", typeof(SOHeader), "Id", typeof(SOPayment), "SOId");
+    public static readonly EntityRelation CompanyLocation_SOPayment = new EntityRelation("CompanyLocation_SOPayment", typeof(CompanyLocation), "LocationId", typeof(SOPayment), "LocationId");
     public static readonly EntityRelation SOHeader_TransferHeader = new EntityRelation("SOHeader_TransferHeader", typeof(SOHeader), "Id", typeof(TransferHeader), "SOId");
+    public static readonly EntityRelation Employee_TransferHeader = new EntityRelation("Employee_TransferHeader", typeof(Employee), "EmployeeId", typeof(TransferHeader), "EmployeeId");
     public static readonly EntityRelation CompanyLocation_ServiceHeader = new EntityRelation("CompanyLocation_ServiceHeader", typeof(CompanyLocation), "LocationId", typeof(ServiceHeader), "LocationId");
     public static readonly EntityRelation Customer_ServiceHeader = new EntityRelation("Customer_ServiceHeader", typeof(Customer), "CustomerCode", typeof(ServiceHeader), "CustomerCode");
     public static readonly EntityRelation Employee_ServiceHeader = new EntityRelation("Employee_ServiceHeader", typeof(Employee), "EmployeeId", typeof(ServiceHeader), "EmployeeId");
@@ -54,5 +57,9 @@ namespace Model
     public static readonly EntityRelation CompanyInfo_CustomerAddress = new EntityRelation("CompanyInfo_CustomerAddress", typeof(CompanyInfo), "CompanyCode", typeof(CustomerAddress), "Companycode");
     public static readonly EntityRelation Customer_CustomerAddress = new EntityRelation("Customer_CustomerAddress", typeof(Customer), "CustomerCode", typeof(CustomerAddress), "CustomerCode");
     public static readonly EntityRelation TaxGroups_CustomerAddress = new EntityRelation("TaxGroups_CustomerAddress", typeof(TaxGroups), "TaxGroupId", typeof(CustomerAddress), "TaxGroupId");
+    public static readonly EntityRelation Customer_AccountAudit = new EntityRelation("Customer_AccountAudit", typeof(Customer), "CustomerCode", typeof(AccountAudit), "CustomerCode");
+    public static readonly EntityRelation InvGroup_AccountAudit = new EntityRelation("InvGroup_AccountAudit", typeof(InvGroup), "InvGroupId", typeof(AccountAudit), "InvGroupId");
+    public static readonly EntityRelation CompanyLocation_AccountAudit = new EntityRelation("CompanyLocation_AccountAudit", typeof(CompanyLocation), "LocationId", typeof(AccountAudit), "LocationId");
+    public static readonly EntityRelation Employee_AccountAudit = new EntityRelation("Employee_AccountAudit", typeof(Employee), "EmployeeId", typeof(AccountAudit), "EmployeeId");
   }
 }

@@ -32,7 +32,14 @@ namespace Model.Tests
 
       var department = Departments.Create(pm, 3001L, "Pool");
       var second = SOHeader.Create(pm, 3001L, null, null, "L1");
+      var group = Db.New<InvGroup>(pm, InvGroupDataRow.InvGroupIdEntityColumn);
+      var location = Db.New<CompanyLocation>(pm, CompanyLocationDataRow.LocationIdEntityColumn);
+      location.InvGroupId = group.InvGroupId;
+      var receipt = ReceiptHeader.Create(pm, 3001L, location.LocationId, 1L, 0L, null);
       pm.SaveChanges();
+      Assert.True(group.InvGroupId > 0);
+      Assert.Equal(group.InvGroupId, Db.Reload<CompanyLocation>(CompanyLocationDataRow.LocationIdEntityColumn, location.LocationId).InvGroupId);
+      Assert.Equal(group.InvGroupId, Db.Reload<ReceiptHeader>(ReceiptHeaderDataRow.IdEntityColumn, receipt.Id).InvGroupId);
       Assert.True(department.DepartmentCode >= 500000);
       Assert.True(second.Id > 0);
       Assert.DoesNotContain(second.Id, new[] { header.Id, detail.Id, customer.CustomerCode, address.AddressId, link.Id });

@@ -175,7 +175,7 @@ namespace Model {
 
 				try {
 					string procName = (string)pArgs[0];
-				    string strExistsCheckSql = "IF OBJECT_ID(?, 'U') IS NOT NULL SELECT 'true' ELSE SELECT 'false'";
+				    string strExistsCheckSql = "IF OBJECT_ID(?, 'P') IS NOT NULL SELECT 'true' ELSE SELECT 'false'";
                     cmd = new System.Data.OleDb.OleDbCommand(strExistsCheckSql, conn);
                     cmd.CommandType = System.Data.CommandType.Text;
                     cmd.Parameters.AddWithValue("?", (object)procName ?? DBNull.Value);
@@ -191,8 +191,8 @@ namespace Model {
 					}
 					result = false;
         			result = Convert.ToBoolean(cmd.ExecuteScalar());
-                    if (result) return "Is Null";
-				    else return "Exists";
+                    if (result) return "Exists";
+				    else return "Is Null";
 				} catch (Exception ex1) {
 					string err = "DB Error: " + ex1.Message;
 					cmd.Connection.Close();
@@ -235,8 +235,8 @@ namespace Model {
 					}
 					result = false;
         			result = Convert.ToBoolean(cmd.ExecuteScalar());
-                    if (result) return "Is Null";
-				    else return "Exists";
+                    if (result) return "Exists";
+				    else return "Is Null";
 				} catch (Exception ex1) {
 					string err = "DB Error: " + ex1.Message;
 					cmd.Connection.Close();

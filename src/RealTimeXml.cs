@@ -718,11 +718,22 @@ public class PooledNumericIdGenerator : IdeaBlade.Persistence.IIdGenerator
     {
         get 
         { 
-            if (this.mPoolInfoCollection == null)
+            lock (msSyncLock) // no caller sees the collection while it is being filled
             {
-                GetPoolInfoCollection();
+                if (this.mPoolInfoCollection == null)
+                {
+                    try
+                    {
+                        GetPoolInfoCollection();
+                    }
+                    catch
+                    {
+                        this.mPoolInfoCollection = null; // read the pools again on the next call
+                        throw;
+                    }
+                }
+                return this.mPoolInfoCollection;
             }
-            return this.mPoolInfoCollection;
         }
     }
 

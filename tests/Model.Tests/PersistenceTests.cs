@@ -47,6 +47,17 @@ namespace Model.Tests
     }
 
     [Fact]
+    public void IdGeneratorReadsItsPoolsAgainAfterAFailedRead()
+    {
+      var generator = new PooledNumericIdGenerator();
+      generator.GetNextTempId(InvGroupDataRow.InvGroupIdEntityColumn);
+      var unreachable = new NpgsqlConnectionStringBuilder(Environment.GetEnvironmentVariable("MODEL_DB")) { Database = "no_such_database" };
+      Assert.ThrowsAny<Exception>(() => generator.GetRealIdMap(generator.TempIds, new IdeaBlade.Rdb.RdbKey("default", unreachable.ConnectionString)));
+      var map = generator.GetRealIdMap(generator.TempIds, new IdeaBlade.Rdb.RdbKey("default", Environment.GetEnvironmentVariable("MODEL_DB")));
+      Assert.True((long)Assert.Single(map).Value > 0);
+    }
+
+    [Fact]
     public void InsertAndUpdateMapsStampDatesFromTheDatabase()
     {
       var pm = new PersistenceManager();

@@ -409,15 +409,17 @@ namespace Model {
     }
 
     /// <summary>
-    /// Two ReceiptHeaders are equal when number, creator and location match and every detail,
-    /// tender and staff of this receipt is contained in the other's collections. Objects of other
-    /// types fall back to base equality.
+    /// Two ReceiptHeaders are equal when number, creator, location and the detail, tender and staff
+    /// counts match and every detail, tender and staff of this receipt is contained in the other's
+    /// collections. Objects of other types fall back to base equality.
     /// </summary>
     public override bool Equals(Object obj) {
       if (obj == null) return false;
       if (obj.GetType() == typeof(ReceiptHeader)) {
         ReceiptHeader Rcpt = (ReceiptHeader)obj;
-        if (ReceiptNum == Rcpt.ReceiptNum && CreatedBy == Rcpt.CreatedBy && LocationId == Rcpt.LocationId) {
+        if (ReceiptNum == Rcpt.ReceiptNum && CreatedBy == Rcpt.CreatedBy && LocationId == Rcpt.LocationId &&
+          ReceiptDetails.Count == Rcpt.ReceiptDetails.Count && ReceiptTenders.Count == Rcpt.ReceiptTenders.Count &&
+          ReceiptStaffs.Count == Rcpt.ReceiptStaffs.Count) {
           foreach (ReceiptDetail RcptDet in ReceiptDetails) {
             if (!Rcpt.ReceiptDetails.Contains(RcptDet)) {
               return false;

@@ -176,6 +176,8 @@ namespace Model.Tests
       Assert.Equal((4m, "Return", "", ""), (y.TotalDiscounts, y.ReceiptTypeString, y.CustomerName, y.CashierUserName));
       Assert.True(y.Equals(Db.Reload<ReceiptHeader>(ReceiptHeaderDataRow.IdEntityColumn, ret.Id)));
       Assert.False(y.Equals(x));
+      var withoutLines = ReceiptHeader.Create(fresh, 4006L, x.LocationId, 1042L, 0L, x.CreatedBy);
+      Assert.Equal((false, false), (withoutLines.Equals(x), x.Equals(withoutLines)));
 
       x.ReceiptType = 5;
       Assert.InRange(x.ReceiptDateTime.Value, DateTime.Now.AddSeconds(-5), DateTime.Now);

@@ -61,11 +61,10 @@ namespace Model {
 
 
     /// <summary>
-    /// SOHeader.InvGroupId is read through .Value, so an order without an inventory group throws
-    /// instead of returning null.
+    /// The order's inventory group; null when the order has none.
     /// </summary>
     public long? InvGroupId {
-       get { return SOHeader.InvGroupId.Value; }
+       get { return SOHeader.InvGroupId; }
     }
 
 

@@ -248,6 +248,7 @@ namespace Model.Tests
       (flash.FlashDescription, flash.FlashItemNum) = ("Special", "F1");
       var loose = SODetail.Create(pm, 4009L);
       var p = SOPayment.Create(pm, 10m, 4009L, "3", so.Id, null, "Cash");
+      var ungrouped = SOPayment.Create(pm, 5m, 4009L, "3", SOHeader.Create(pm, 4009L, null, null, "3").Id, null, "Cash");
       pm.SaveChanges();
 
       var x = Db.Get<SODetail>(fresh, SODetailDataRow.IdEntityColumn, d.Id);
@@ -258,6 +259,7 @@ namespace Model.Tests
       Assert.Equal(("Special", "F1", "", "", ""), (f.Description, f.Sku, l.Description, l.Sku, l.SaleCouponName));
       var y = Db.Get<SOPayment>(fresh, SOPaymentDataRow.IdEntityColumn, p.Id);
       Assert.Equal((group.InvGroupId, "East", "3"), (y.InvGroupId.Value, y.StoreName, y.WkstName));
+      Assert.Null(Db.Get<SOPayment>(fresh, SOPaymentDataRow.IdEntityColumn, ungrouped.Id).InvGroupId);
     }
 
     [Fact]

@@ -132,7 +132,7 @@ namespace Model {
           // Sorting SONum descending makes the single fetched entity the highest-numbered order.
           query.AddOrderBy(SOHeader.SONumEntityColumn, System.ComponentModel.ListSortDirection.Descending);
           var eh = pPm.GetEntity<SOHeader>(query, QueryStrategy.Normal);
-          if (eh != null && !eh.IsNullEntity && eh.CompanyCode != null)
+          if (eh != null && !eh.IsNullEntity && eh.CompanyCode != null && eh.SONum != null)
               newDocNum = eh.SONum.Value + 1;
         }
       } catch (Exception e) { retVal.Exception = e; }

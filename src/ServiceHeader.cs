@@ -578,8 +578,8 @@ namespace Model {
     [AllowRpc]
     public static object getNextDocNum(IPrincipal pPrincipal, PersistenceManager pPm, params object[] pArgs) {
       cReceiptNum rN = new cReceiptNum();
-      // 1000 is used when there are fewer than two arguments, when no order exists for the company
-      // and location, or when the lookup fails.
+      // 1000 is used when there are fewer than two arguments, when no numbered order exists for the
+      // company and location, or when the lookup fails.
       long serviceNum = 1000;
       try {
         if (pArgs.Length > 1) {
@@ -597,7 +597,7 @@ namespace Model {
           // before reading its numbers.
           if (PosEntity != null)
             if (!PosEntity.IsNullEntity)
-              if (PosEntity.CompanyCode.HasValue)
+              if (PosEntity.CompanyCode.HasValue && PosEntity.ServiceNum.HasValue)
                 serviceNum = (long)(PosEntity.ServiceNum.Value + 1);
         }
       }

@@ -81,9 +81,9 @@ namespace Model.Tests
       yield return new object[] { "service order" };
     }
 
-    static void CreateDocument(string kind, PersistenceManager pm, long company, string location, long number)
+    static void CreateDocument(string kind, PersistenceManager pm, long company, string location, long? number)
     {
-      if (kind == "receipt") ReceiptHeader.Create(pm, company, location, number, 0L, null);
+      if (kind == "receipt") ReceiptHeader.Create(pm, company, location, number.Value, 0L, null);
       else if (kind == "sales order") SOHeader.Create(pm, company, null, null, location).SONum = number;
       else ServiceHeader.Create(pm, company, null, location, number);
     }
@@ -112,6 +112,11 @@ namespace Model.Tests
       var bad = NextNumber(kind, fresh, "not a company", "A");
       Assert.Equal(1000L, bad.DocNum);
       Assert.IsType<InvalidCastException>(bad.Exception);
+      if (kind == "receipt") return;
+      CreateDocument(kind, fresh, company, "C", null);
+      fresh.SaveChanges();
+      var unnumbered = NextNumber(kind, new PersistenceManager(), company, "C");
+      Assert.Equal((1000L, null), (unnumbered.DocNum, unnumbered.Exception));
     }
 
     [Fact]

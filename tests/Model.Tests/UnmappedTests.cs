@@ -39,6 +39,8 @@ namespace Model.Tests
       payment.PaymentTypes = " ";
       Assert.Empty(record.CurrentTender);
       Assert.Equal(10, LayawayPaymentReceiptRecord.GetMonthDifference(new DateTime(2026, 3, 31), new DateTime(2027, 1, 1)));
+      contract.AgreedPayoffDate = DateTime.Now.AddMonths(-3);
+      Assert.Equal(0, record.RemainingMonths);
     }
 
     [Fact]

@@ -116,7 +116,8 @@ namespace Model.Unmapped.Layaways.Reporting
         public string ContractNotes { get => layawayContract.Notes; }
 
         /// <summary>
-        /// Depends on the current clock, so the value can change between reads.
+        /// Depends on the current clock, so the value can change between reads; 0 once the payoff
+        /// date has passed.
         /// </summary>
         public int RemainingMonths { get => GetRemainingMonths(layawayContract.AgreedPayoffDate); }
 
@@ -139,7 +140,7 @@ namespace Model.Unmapped.Layaways.Reporting
 
         private static int GetRemainingMonths(DateTime agreedPayoffDate)
         {
-            return GetMonthDifference(DateTime.Now, agreedPayoffDate); 
+            return agreedPayoffDate < DateTime.Now ? 0 : GetMonthDifference(DateTime.Now, agreedPayoffDate);
         }
        
         /// <summary>

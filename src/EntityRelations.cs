@@ -45,6 +45,7 @@ namespace Model
     public static readonly EntityRelation CompanyLocation_ServiceHeader = new EntityRelation("CompanyLocation_ServiceHeader", typeof(CompanyLocation), "LocationId", typeof(ServiceHeader), "LocationId");
     public static readonly EntityRelation Customer_ServiceHeader = new EntityRelation("Customer_ServiceHeader", typeof(Customer), "CustomerCode", typeof(ServiceHeader), "CustomerCode");
     public static readonly EntityRelation Employee_ServiceHeader = new EntityRelation("Employee_ServiceHeader", typeof(Employee), "EmployeeId", typeof(ServiceHeader), "EmployeeId");
+    public static readonly EntityRelation Employee_ServiceHeader_1 = new EntityRelation("Employee_ServiceHeader_1", typeof(Employee), "EmployeeId", typeof(ServiceHeader), "TechnicianCode");
     public static readonly EntityRelation EstimateHeader_ServiceHeader = new EntityRelation("EstimateHeader_ServiceHeader", typeof(EstimateHeader), "Id", typeof(ServiceHeader), "EstimateHeaderId");
     public static readonly EntityRelation InvGroup_ServiceHeader = new EntityRelation("InvGroup_ServiceHeader", typeof(InvGroup), "InvGroupId", typeof(ServiceHeader), "InvGroupId");
     public static readonly EntityRelation ServiceObject_ServiceHeader = new EntityRelation("ServiceObject_ServiceHeader", typeof(ServiceObject), "Id", typeof(ServiceHeader), "ServiceObjectId");

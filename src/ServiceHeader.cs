@@ -181,7 +181,7 @@ namespace Model {
       get {
         string strTemp = "";
         try {
-          strTemp = this.Employee.FullName;
+          strTemp = this.Employee_1.FullName;
         }
         catch { }
         return strTemp;
@@ -191,7 +191,7 @@ namespace Model {
       get {
         string strTemp = "";
         try {
-          strTemp = this.Employee.UserName;
+          strTemp = this.Employee_1.UserName;
         }
         catch { }
         return strTemp;

@@ -273,6 +273,12 @@ namespace Model
     }
     private Employee GetEmployeeImpl() { return GetParent<Employee>(EntityRelations.Employee_ServiceHeader, PersistenceManager.DefaultQueryStrategy); }
 
+    [RelationProperty("Employee_ServiceHeader_1", QueryDirection.ToParent)]
+    public Employee Employee_1 {
+      get { Employee v; if (GetInterceptor<Employee>("Employee_1", GetEmployee_1Impl, out v)) return v; return GetEmployee_1Impl(); }
+    }
+    private Employee GetEmployee_1Impl() { return GetParent<Employee>(EntityRelations.Employee_ServiceHeader_1, PersistenceManager.DefaultQueryStrategy); }
+
     [RelationProperty("EstimateHeader_ServiceHeader", QueryDirection.ToParent)]
     public EstimateHeader EstimateHeader {
       get { EstimateHeader v; if (GetInterceptor<EstimateHeader>("EstimateHeader", GetEstimateHeaderImpl, out v)) return v; return GetEstimateHeaderImpl(); }

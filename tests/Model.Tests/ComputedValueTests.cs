@@ -272,7 +272,7 @@ namespace Model.Tests
       var device = Db.New<ServiceObject>(pm, ServiceObjectDataRow.IdEntityColumn);
       (device.ItemDescriptor1, device.ItemDescriptor5) = (" Phone ", "Black");
       var s = ServiceHeader.Create(pm, 4010L, group.InvGroupId, Location(" 7 ").LocationId, 88L);
-      (s.EmployeeId, s.CustomerCode, s.EstimateHeaderId, s.ServiceObjectId) = (Employee("tia").EmployeeId, Customer(4010L).CustomerCode, estimate.Id, device.Id);
+      (s.EmployeeId, s.TechnicianCode, s.CustomerCode, s.EstimateHeaderId, s.ServiceObjectId) = (Employee("tia").EmployeeId, Employee("ray").EmployeeId, Customer(4010L).CustomerCode, estimate.Id, device.Id);
       (s.TotalActual, s.SubTotalActual, s.TaxActual, s.SubTotalEstimate, s.TaxEstimate, s.IsTaxInclusive) = (100.456m, 90m, 10m, 50m, 5m, true);
       s.StartDate = DateTime.Today.AddDays(-3);
       foreach (var amount in new decimal?[] { 30m, null, 20m })
@@ -296,7 +296,8 @@ namespace Model.Tests
       Assert.Equal((75.46m / 100.46m, 80m, 45m, false, 3.0), (x.MarginPerc, x.SubTotalActualAdj, x.SubTotalEstAdj, x.ServicesComplete, x.DaysIn));
       Assert.Equal(("788", "7-5", "From Estiamte: 7-5", "Main", " 7 "), (x.ServiceNum_Wkst, x.EstimateNum_Wkst, x.EstimateNum_Wkst_Label, x.ReceiptStoreName, x.WkstName));
       Assert.Equal(("Lee, Ann", "5 Pine", "555-1", "555-2", false), (x.CustomerLast_FirstName, x.CustomerAddress1, x.CustomerPhone, x.CustomerMobile, x.CustomerTaxExemptStatus.Value));
-      Assert.Equal(("Full tia", "tia", "Phone", "Black", ""), (x.EmployeeName, x.EmployeeUserName, x.ItemDescriptor1, x.ItemDescriptor5, x.ItemDescriptor2));
+      Assert.Equal(("Full tia", "tia", "Full ray", "ray"), (x.EmployeeName, x.EmployeeUserName, x.TechnicianName, x.TechnicianUsername));
+      Assert.Equal(("Phone", "Black", ""), (x.ItemDescriptor1, x.ItemDescriptor5, x.ItemDescriptor2));
       Assert.Equal(("Central", "3 Elm", "Reno, NV 89503", "555-3"), (x.StoreName, x.Address1, x.CityStateZip, x.Phone));
       x.Status = "Waiting";
       Assert.InRange(x.StatusModifyDate.Value, DateTime.Now.AddSeconds(-5), DateTime.Now);

@@ -85,6 +85,7 @@ namespace Model {
 					cmd.Connection.Open();
 					cmd.ExecuteNonQuery();
 					cmd.Dispose();
+					conn.Close();
 				} catch (Exception ex1) {
 					string err = "Update DB Error: " + ex1.Message;
 					cmd.Connection.Close();
@@ -147,6 +148,7 @@ namespace Model {
 					cmd.Connection.Open();
 					cmd.ExecuteNonQuery();
 					cmd.Dispose();
+					conn.Close();
 				} catch (Exception ex1) {
 					string err = "Update DB Error: " + ex1.Message;
 					cmd.Connection.Close();
@@ -191,6 +193,8 @@ namespace Model {
 					}
 					result = false;
         			result = Convert.ToBoolean(cmd.ExecuteScalar());
+					cmd.Dispose();
+					conn.Close();
                     if (result) return "Exists";
 				    else return "Is Null";
 				} catch (Exception ex1) {
@@ -199,7 +203,8 @@ namespace Model {
 		
 					return err;
 				}
-			} catch {
+			} catch (Exception ex2) {
+				return "General Error: " + ex2.Message;
 			}
 
 				return "Exists";
@@ -235,6 +240,8 @@ namespace Model {
 					}
 					result = false;
         			result = Convert.ToBoolean(cmd.ExecuteScalar());
+					cmd.Dispose();
+					conn.Close();
                     if (result) return "Exists";
 				    else return "Is Null";
 				} catch (Exception ex1) {
@@ -243,7 +250,8 @@ namespace Model {
 		
 					return err;
 				}
-			} catch {
+			} catch (Exception ex2) {
+				return "General Error: " + ex2.Message;
 			}
 
 				return "Exists";
@@ -271,6 +279,7 @@ namespace Model {
 					cmd.Connection.Open();
 					string count = cmd.ExecuteScalar().ToString();
 					cmd.Dispose();
+					conn.Close();
 					return count;
 				} catch (Exception ex1) {
 					string err = "DB Table Count Error: " + ex1.Message;

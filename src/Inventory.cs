@@ -305,9 +305,11 @@ namespace Model
 				}
 			}
 			catch
-			{ }
-			// Any exception stops the search and returns the number reached so far, or the
-			// starting number, or 0 when no arguments were given.
+			{
+				throw;
+			}
+			// Any exception stops the search and reaches the caller, so no number that may be
+			// taken is returned; 0 is returned when no arguments were given.
 			return skuNbr;
 		}
 

@@ -119,8 +119,7 @@ namespace Model {
 
     public string CityStateZip {
       get {
-        string cityStateZip = City + ", " + State + " " + Zip;
-        return cityStateZip;
+        return City + ", " + State + " " + Zip;
       }
     }
 
@@ -208,17 +207,17 @@ namespace Model {
     }
 
     /// <summary>
-    /// Setting the type to 5 (Held) stamps ReceiptDateTime with the current time, which HeldAge
-    /// later measures from.
+    /// Setting the type to Held stamps ReceiptDateTime with the current time, which HeldAge later
+    /// measures from.
     /// </summary>
     public override long? ReceiptType {
       get {
         return base.ReceiptType;
       }
       set {
-        // The timestamp is written before the base value, and it is written again each time 5 is
-        // assigned.
-        if (value == 5) this.ReceiptDateTime = DateTime.Now;
+        // The timestamp is written before the base value, and it is written again each time Held
+        // is assigned.
+        if (value == eReceiptType.Held) this.ReceiptDateTime = DateTime.Now;
         base.ReceiptType = value;
       }
     }
@@ -294,14 +293,14 @@ namespace Model {
     }
 
     /// <summary>
-    /// For returns (type 1) the discount reported is the restocking fee. Otherwise it is the sum of
+    /// For returns the discount reported is the restocking fee. Otherwise it is the sum of
     /// OrigPrice * Quantity - ExtPrice per line plus ReceiptDiscAmt; e.g. 2 x 10.00 sold for 18.00
     /// with a 1.00 receipt discount gives 3.00.
     /// </summary>
     public decimal TotalDiscounts {
       get {
         decimal decTotalDiscount = 0;
-        if (this.ReceiptType == 1) {
+        if (this.ReceiptType == eReceiptType.Return) {
           try {
             decTotalDiscount = (decimal)RestockingFee;
           } catch { }
@@ -373,25 +372,25 @@ namespace Model {
     public string ReceiptTypeString {
       get {
         switch (this.ReceiptType) {
-          case 0:
+          case eReceiptType.Sale:
             return "Sale";
-          case 1:
+          case eReceiptType.Return:
             return "Return";
-          case 2:
+          case eReceiptType.Cancelled:
             return "Cancelled";
-          case 3:
+          case eReceiptType.Void:
             return "Void";
-          case 4:
+          case eReceiptType.Defective:
             return "Defective";
-          case 5:
+          case eReceiptType.Held:
             return "Held";
-          case 6:
+          case eReceiptType.LostSale:
             return "LostSale";
-          case 7:
+          case eReceiptType.Demo:
             return "Demo";
-          case 8:
+          case eReceiptType.Recalled:
             return "Recalled";
-          case 101:
+          case eReceiptType.SalesOrder:
             return "SalesOrder";
           default:
             return "Invalid Receipt Type";

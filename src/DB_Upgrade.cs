@@ -49,8 +49,7 @@ namespace Model {
 				try {
 					conn.Open();
 				} catch (Exception err) {
-					string ex1 = "DB Error: " + err.Message;
-					return ex1;
+					return "DB Error: " + err.Message;
 				}
 				
 				using (SqlCommand command = new SqlCommand(storedProc, conn)) 
@@ -112,8 +111,7 @@ namespace Model {
 				try {
 					conn.Open();
 				} catch (Exception err) {
-					string ex1 = "DB Error: " + err.Message;
-					return ex1;
+					return "DB Error: " + err.Message;
 				}
 				
 				using (SqlCommand command = new SqlCommand(script, conn)) 
@@ -191,7 +189,6 @@ namespace Model {
 							return err;
 						}
 					}
-					result = false;
         			result = Convert.ToBoolean(cmd.ExecuteScalar());
 					cmd.Dispose();
 					conn.Close();
@@ -238,7 +235,6 @@ namespace Model {
 							return err;
 						}
 					}
-					result = false;
         			result = Convert.ToBoolean(cmd.ExecuteScalar());
 					cmd.Dispose();
 					conn.Close();
@@ -273,8 +269,7 @@ namespace Model {
 				System.Data.OleDb.OleDbCommand cmd = null;
 
 				try {
-					string tableName = "SELECT COUNT(*) FROM ";
-					string strCheckTable = tableName + (string)pArgs[0];
+					string strCheckTable = "SELECT COUNT(*) FROM " + (string)pArgs[0];
 					cmd = new System.Data.OleDb.OleDbCommand(strCheckTable, conn);
 					cmd.Connection.Open();
 					string count = cmd.ExecuteScalar().ToString();
@@ -334,8 +329,7 @@ namespace Model {
 				try {
 					conn.Open();
 				} catch (Exception err) {
-					string ex1 = "DB Error: " + err.Message;
-					return ex1;
+					return "DB Error: " + err.Message;
 				}
 				
 				using (SqlCommand command = new SqlCommand(script, conn)) 

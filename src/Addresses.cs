@@ -15,7 +15,7 @@ namespace Model {
     /// <summary>
     /// This goes through the builder constructor with a null builder.
     /// </summary>
-    private Addresses() : this((System.Data.DataRowBuilder)null) {
+    private Addresses() : this(null) {
     }
 
     public Addresses(System.Data.DataRowBuilder pRowBuilder) : base(pRowBuilder) {

@@ -15,7 +15,7 @@ namespace Model {
   public sealed class InvSearchView : InvSearchViewDataRow {
 
     private InvSearchView()
-      : this((System.Data.DataRowBuilder) null) {
+      : this(null) {
       
     }
 

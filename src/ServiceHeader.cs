@@ -598,7 +598,7 @@ namespace Model {
           if (PosEntity != null)
             if (!PosEntity.IsNullEntity)
               if (PosEntity.CompanyCode.HasValue && PosEntity.ServiceNum.HasValue)
-                serviceNum = (long)(PosEntity.ServiceNum.Value + 1);
+                serviceNum = PosEntity.ServiceNum.Value + 1;
         }
       }
       catch (Exception ex) {

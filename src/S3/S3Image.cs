@@ -17,8 +17,7 @@ namespace Model.S3
 
         public string JSONStringify()
         {
-            // ToString on the already-serialized string returns the same text.
-            return JsonConvert.SerializeObject(this).ToString();
+            return JsonConvert.SerializeObject(this);
         }
 
     }

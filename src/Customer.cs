@@ -166,8 +166,7 @@ namespace Model
         {
             get
             {
-                string value = (City ?? string.Empty)+", "+(State ?? string.Empty)+" "+(Zip ?? string.Empty);
-                return value;
+                return (City ?? string.Empty)+", "+(State ?? string.Empty)+" "+(Zip ?? string.Empty);
             }
         }
 

@@ -101,8 +101,7 @@ namespace Model
 	{
 		get
 		{
-			string value = (City ?? string.Empty) + ", " + (State ?? string.Empty) + " " + (Zip ?? string.Empty);
-			return value;
+			return (City ?? string.Empty) + ", " + (State ?? string.Empty) + " " + (Zip ?? string.Empty);
 		}
 	}
 	

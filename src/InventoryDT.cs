@@ -11,9 +11,7 @@ namespace Model
 		public static TableMappingInfo GetMapping()
 		{
 			var dt = new InventoryDT();
-			var TableMap = dt.CreateTableMappingInfo();
-
-			return TableMap;
+			return dt.CreateTableMappingInfo();
 		}
 	}
 }

@@ -183,8 +183,7 @@ namespace Model {
     /// example 110 − 5 − 10 = 95.
     /// </summary>
     public Decimal SubTotalAdj {
-      get { Decimal retVal = 0.00M; 
-              retVal = SubTotal ?? 0.00M;
+      get { Decimal retVal = SubTotal ?? 0.00M;
               if (ReceiptDiscAmt != null) {retVal -= ReceiptDiscAmt.Value;}
               if (IsTaxInclusive == true) {retVal -= Tax.Value;}
               return retVal;

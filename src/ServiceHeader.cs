@@ -564,8 +564,7 @@ namespace Model {
       get {
         TimeSpan? value = null;
         try {
-          DateTime tempSetTime = DateTime.Now;
-          value = tempSetTime.Subtract(this.StatusModifyDate.Value);
+          value = DateTime.Now.Subtract(this.StatusModifyDate.Value);
         }
         catch { }
         return value;

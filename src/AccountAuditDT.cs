@@ -17,7 +17,7 @@ namespace Model
         /// arguments or a fixed starting value.
         /// </summary>
         public static AccountAudit Create(
-                        PersistenceManager mPersMgr, 
+                        PersistenceManager pPersMgr, 
                         long companyCode, 
                         long customerCode, 
                         string custFullName,
@@ -31,10 +31,10 @@ namespace Model
                     )
                     {
                         AccountAudit aChange = 
-                            (AccountAudit)mPersMgr.CreateEntity(typeof(AccountAudit));
+                            (AccountAudit)pPersMgr.CreateEntity(typeof(AccountAudit));
                         // The id is set before AddToManager, so the row never sits in the manager
                         // without a key.
-                        mPersMgr.GenerateId(aChange, AccountAudit.IdEntityColumn);
+                        pPersMgr.GenerateId(aChange, AccountAudit.IdEntityColumn);
                         aChange.AddToManager(); 
                         aChange.CompanyCode = companyCode;
                         // Local server time, not UTC.

@@ -148,11 +148,11 @@ namespace Model {
     /// </summary>
     public string CityStateZip {
       get {
-	string x = "";
+	string cityStateZip = "";
 	try
-	{ x = this.City.Trim() + ", " + this.State.Trim() + " " + this.Zip.ToString(); }
+	{ cityStateZip = this.City.Trim() + ", " + this.State.Trim() + " " + this.Zip.ToString(); }
 	catch { }
-	return x; 	
+	return cityStateZip; 	
       }
     }
 

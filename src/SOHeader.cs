@@ -131,9 +131,9 @@ namespace Model {
           query.AddClause(SOHeader.LocationIdEntityColumn, EntityQueryOp.EQ, locationId);
           // Sorting SONum descending makes the single fetched entity the highest-numbered order.
           query.AddOrderBy(SOHeader.SONumEntityColumn, System.ComponentModel.ListSortDirection.Descending);
-          var eh = pPm.GetEntity<SOHeader>(query, QueryStrategy.Normal);
-          if (eh != null && !eh.IsNullEntity && eh.CompanyCode != null && eh.SONum != null)
-              newDocNum = eh.SONum.Value + 1;
+          var soHeader = pPm.GetEntity<SOHeader>(query, QueryStrategy.Normal);
+          if (soHeader != null && !soHeader.IsNullEntity && soHeader.CompanyCode != null && soHeader.SONum != null)
+              newDocNum = soHeader.SONum.Value + 1;
         }
       } catch (Exception e) { retVal.Exception = e; }
       retVal.DocNum = newDocNum;

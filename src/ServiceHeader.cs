@@ -585,19 +585,19 @@ namespace Model {
           long? companyCode = (long?)pArgs[0];
           string locationId = (string)pArgs[1];
           
-          RdbQuery pRdbQuery = new RdbQuery(typeof(ServiceHeader));
-          pRdbQuery.AddClause(ServiceHeaderDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, companyCode);
-          pRdbQuery.AddClause(ServiceHeaderDataRow.LocationIdEntityColumn, EntityQueryOp.EQ, locationId);
+          RdbQuery rdbQuery = new RdbQuery(typeof(ServiceHeader));
+          rdbQuery.AddClause(ServiceHeaderDataRow.CompanyCodeEntityColumn, EntityQueryOp.EQ, companyCode);
+          rdbQuery.AddClause(ServiceHeaderDataRow.LocationIdEntityColumn, EntityQueryOp.EQ, locationId);
           // Sorting by ServiceNum descending makes the single entity returned the highest number
           // issued so far.
-          pRdbQuery.AddOrderBy(ServiceHeaderDataRow.ServiceNumEntityColumn, ListSortDirection.Descending);
-          var PosEntity = pPm.GetEntity<ServiceHeader>(pRdbQuery, QueryStrategy.Normal);
+          rdbQuery.AddOrderBy(ServiceHeaderDataRow.ServiceNumEntityColumn, ListSortDirection.Descending);
+          var serviceHeader = pPm.GetEntity<ServiceHeader>(rdbQuery, QueryStrategy.Normal);
           // A missing match comes back as a null entity, not as null, so both checks are needed
           // before reading its numbers.
-          if (PosEntity != null)
-            if (!PosEntity.IsNullEntity)
-              if (PosEntity.CompanyCode.HasValue && PosEntity.ServiceNum.HasValue)
-                serviceNum = PosEntity.ServiceNum.Value + 1;
+          if (serviceHeader != null)
+            if (!serviceHeader.IsNullEntity)
+              if (serviceHeader.CompanyCode.HasValue && serviceHeader.ServiceNum.HasValue)
+                serviceNum = serviceHeader.ServiceNum.Value + 1;
         }
       }
       catch (Exception ex) {

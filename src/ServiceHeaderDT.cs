@@ -15,8 +15,8 @@ namespace Model {
     public static TableMappingInfo GetMapping() {
       
       // create and initialize
-      var mapping = new ServiceHeaderDT();
-      return mapping.CreateTableMappingInfo();
+      var table = new ServiceHeaderDT();
+      return table.CreateTableMappingInfo();
     }
     
     #region Constructors

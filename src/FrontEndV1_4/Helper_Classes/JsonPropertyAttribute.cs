@@ -7,10 +7,10 @@ namespace FrontEndV1_4.Helper_Classes
     /// </summary>
     internal class JsonPropertyAttribute : Attribute {
 
-        private string v;
+        private string name;
 
-        public JsonPropertyAttribute(string v) {
-            this.v = v;
+        public JsonPropertyAttribute(string name) {
+            this.name = name;
         }
     }
 }
